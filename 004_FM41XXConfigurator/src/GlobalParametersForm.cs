@@ -376,7 +376,7 @@ namespace FM41XXConfigurator
         /// <summary>
         /// Keeps digits and one '+' only when it was the first character. '+' is not in
         /// PHONE_NUMBER_SYMBOLS, so any later '+' is dropped by the loop. For example, "+37
-        /// (6)12-3+4" becomes "+37612334" and "3+7" becomes "37". An empty box stays empty.
+        /// (6)12-3+4" becomes "+3761234" and "3+7" becomes "37". An empty box stays empty.
         /// </summary>
         private void CleanupContent(TextBox tbox)
         {
