@@ -101,7 +101,7 @@ namespace FM41XXConfigurator.Tests
             EventHandler timeout = (s, e) => outcomes.Add("Timeout");
             EventHandler<DeviceFoundEventArgs> found = (s, e) => outcomes.Add("DeviceFound " + e.Found);
             EventHandler<GpsSerialPortErrorEventArgs> error = (s, e) => outcomes.Add("Error " + e.Error);
-            port.ParametersWritten += done; port.ModemSetup += done;
+            port.ParametersWritten += done; port.ModemSetup += done; port.ProfileRead += done; port.ProfileWritten += done;
             port.Timeout += timeout; port.DeviceFound += found; port.Error += error;
             try
             {
@@ -111,7 +111,7 @@ namespace FM41XXConfigurator.Tests
             }
             finally
             {
-                port.ParametersWritten -= done; port.ModemSetup -= done;
+                port.ParametersWritten -= done; port.ModemSetup -= done; port.ProfileRead -= done; port.ProfileWritten -= done;
                 port.Timeout -= timeout; port.DeviceFound -= found; port.Error -= error;
             }
         }

@@ -3,9 +3,12 @@ namespace FM41XXConfigurator.Protocol
     using System;
     using System.Collections.Concurrent;
     using System.IO.Ports;
+    using System.Text;
+    using System.Text.RegularExpressions;
     using System.Threading;
 
     using FM41XXConfigurator.Common;
+    using FM41XXConfigurator.Protocol.Parsing;
     using FM41XXConfigurator.Protocol.Requesting;
 
     #region GpsSerialPort
@@ -52,6 +55,10 @@ namespace FM41XXConfigurator.Protocol
 
         public event EventHandler ModemSetup;
 
+        public event EventHandler ProfileRead;
+
+        public event EventHandler ProfileWritten;
+
         public event EventHandler Timeout;
 
         public event EventHandler<DeviceFoundEventArgs> DeviceFound;
@@ -83,6 +90,22 @@ namespace FM41XXConfigurator.Protocol
             this.Start(port => Send(port, new ParametersSetRequest(parameters)), () => this.Raise(this.ModemSetup));
         }
 
+        public void ReadProfile(Profile profile)
+        {
+            this.Start(port => Read(port, profile), () => this.Raise(this.ProfileRead));
+        }
+
+        public void WriteProfile(Profile profile)
+        {
+            this.Start(port =>
+            {
+                foreach (var packet in new SetProfileDataInvoker(profile).Packets)
+                {
+                    Send(port, packet);
+                }
+            }, () => this.Raise(this.ProfileWritten));
+        }
+
         /// <summary>
         /// Sends each line of the request and reads one reply line for it.
         /// </summary>
@@ -92,6 +115,45 @@ namespace FM41XXConfigurator.Protocol
             {
                 port.Write(line + Constants.RequestPacketEndToken);
                 port.ReadLine();
+            }
+        }
+
+        /// <summary>
+        /// Resets the device and parses the profile dump it answers with, from its start line to
+        /// its version line.
+        /// </summary>
+        private static void Read(SerialPort port, Profile profile)
+        {
+            port.Write(new ResetDeviceRequest().Request);
+
+            var dump = new StringBuilder();
+            string line;
+            do
+            {
+                line = port.ReadLine() + Constants.CRLF;
+                var start = ProfileConstants.ProfileStartPacketRegex.Match(line);
+                if (start.Success)
+                {
+                    profile.CurrentProfileId = short.Parse(Regex.Match(start.Value, @"\d").Value, Globalization.FormatProvider);
+                }
+                if (start.Success || dump.Length > 0)
+                {
+                    dump.Append(line);
+                }
+            }
+            while (!ProfileConstants.ProfileEndPacketRegex.IsMatch(line));
+
+            if (profile._Profile.Rows.Find(profile.CurrentProfileId) == null)
+            {
+                var row = profile._Profile.NewProfileRow();
+                row.ProfileId = profile.CurrentProfileId;
+                profile._Profile.AddProfileRow(row);
+            }
+
+            bool suppliedInputParsed;
+            foreach (var parser in new IProfileParser[] { new ProfileParserGps(), new ProfileParserSms() })
+            {
+                parser.Fill(dump.ToString(), profile, out suppliedInputParsed);
             }
         }
 
