@@ -169,13 +169,15 @@ namespace FM41XXConfigurator.Protocol
         /// </summary>
         private Action Execute(string portName, Action<SerialPort> operation, Action completed)
         {
-            using (var port = new SerialPort(portName, 115200, Parity.None, 8, StopBits.One))
+            using (var port = new SerialPort())
             {
+                port.BaudRate = 115200;
                 port.ReadTimeout = ReadTimeoutMilliseconds;
                 port.NewLine = Constants.ResponsePacketEndToken;
 
                 try
                 {
+                    port.PortName = portName;
                     port.Open();
                 }
                 catch (Exception)
