@@ -7,9 +7,6 @@ namespace FM41XXConfigurator.Common {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class GlobalParameters : global::System.Data.DataSet {
         
         private ParametersDataTable tableParameters;
@@ -51,11 +48,6 @@ namespace FM41XXConfigurator.Common {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private bool ShouldSerializeParameters() {
-            return false;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
@@ -66,7 +58,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class ParametersDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnProfileChangeOnEvent;

@@ -6,9 +6,6 @@ namespace FM41XXConfigurator.Common {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class Profile : global::System.Data.DataSet {
         
         private ProfileDataTable tableProfile;
@@ -353,7 +350,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class ProfileDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnProfileId;
@@ -408,7 +404,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class SysDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnProfileId;
@@ -463,7 +458,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class GpsDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnProfileId;
@@ -570,7 +564,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class GeofenceDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnGeofenceId;
@@ -650,7 +643,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class FrameDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnFrameId;
@@ -782,7 +774,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class GsmDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnProfileId;
@@ -876,7 +867,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class GprsDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnProfileId;
@@ -1022,7 +1012,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class SmsDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnProfileId;
@@ -1129,7 +1118,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class SecurenumDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnNum;
@@ -1207,7 +1195,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class OperatorDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnOperatorId;
@@ -1301,7 +1288,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class OperatorCodeDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnOperatorCodeId;
@@ -1381,7 +1367,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class AccelerometerDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnProfileId;
@@ -1514,7 +1499,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class IODataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnIOId;
@@ -1659,7 +1643,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class ServerNumDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnServerNumId;
@@ -1737,7 +1720,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class CANConfigDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnCANConfigId;
@@ -1856,7 +1838,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class SendWeekDayDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnSendWeekDayId;
@@ -1936,7 +1917,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class SendDayTimeDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnSendDayTimeId;
@@ -2016,7 +1996,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class SmsWeekDayDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnSmsWeekDayId;
@@ -2096,7 +2075,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class SmsDayTimeDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnSmsDayTimeId;
@@ -2176,7 +2154,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class SendDayTimeUnusedDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnSendDayTimeUnusedId;
@@ -2256,7 +2233,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class SmsDayTimeUnusedDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnSmsDayTimeUnusedId;
@@ -2336,7 +2312,6 @@ namespace FM41XXConfigurator.Common {
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
         public partial class GeofenceFrame_HlpDataTable : global::System.Data.DataTable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
