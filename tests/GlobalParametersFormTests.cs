@@ -58,6 +58,10 @@ namespace FM41XXConfigurator.Tests
             Assert.Equal("+3761234", box.Text);
             box.Text = "abc";
             Assert.Equal("", box.Text);
+
+            foreach (char typed in "+37 (6)12-3+4")
+                box.SelectedText = typed.ToString();
+            Assert.Equal("+3761234", box.Text);
         }
 
         [Fact]

@@ -392,7 +392,9 @@ namespace FM41XXConfigurator
                     builder.Append(txt[i]);
             }
 
+            int caret = Math.Max(0, tbox.SelectionStart - (txt.Length - builder.Length));
             tbox.Text = builder.ToString();
+            tbox.SelectionStart = caret;
         }
     }
 }
