@@ -424,16 +424,6 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSysRow(SysRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SysRow NewSysRow() {
-                return ((SysRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SysRow(builder);
             }
@@ -602,16 +592,6 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddGeofenceRow(GeofenceRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public GeofenceRow NewGeofenceRow() {
-                return ((GeofenceRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new GeofenceRow(builder);
             }
@@ -717,16 +697,6 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddFrameRow(FrameRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public FrameRow NewFrameRow() {
-                return ((FrameRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new FrameRow(builder);
             }
@@ -818,16 +788,6 @@ namespace FM41XXConfigurator.Common {
                 get {
                     return this.columnMinSavedRecords;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddGsmRow(GsmRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public GsmRow NewGsmRow() {
-                return ((GsmRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -947,16 +907,6 @@ namespace FM41XXConfigurator.Common {
                 get {
                     return this.columnPort;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddGprsRow(GprsRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public GprsRow NewGprsRow() {
-                return ((GprsRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1156,16 +1106,6 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSecurenumRow(SecurenumRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SecurenumRow NewSecurenumRow() {
-                return ((SecurenumRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SecurenumRow(builder);
             }
@@ -1242,16 +1182,6 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddOperatorRow(OperatorRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OperatorRow NewOperatorRow() {
-                return ((OperatorRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new OperatorRow(builder);
             }
@@ -1323,16 +1253,6 @@ namespace FM41XXConfigurator.Common {
                 get {
                     return this.columnCode;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddOperatorCodeRow(OperatorCodeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public OperatorCodeRow NewOperatorCodeRow() {
-                return ((OperatorCodeRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1438,16 +1358,6 @@ namespace FM41XXConfigurator.Common {
                 get {
                     return this.columnPar2;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddAccelerometerRow(AccelerometerRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public AccelerometerRow NewAccelerometerRow() {
-                return ((AccelerometerRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1582,16 +1492,6 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddIORow(IORow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public IORow NewIORow() {
-                return ((IORow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new IORow(builder);
             }
@@ -1678,16 +1578,6 @@ namespace FM41XXConfigurator.Common {
                 get {
                     return this.columnServerPhoneNum;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddServerNumRow(ServerNumRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ServerNumRow NewServerNumRow() {
-                return ((ServerNumRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1785,16 +1675,6 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddCANConfigRow(CANConfigRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public CANConfigRow NewCANConfigRow() {
-                return ((CANConfigRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new CANConfigRow(builder);
             }
@@ -1869,23 +1749,6 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EnableColumn {
-                get {
-                    return this.columnEnable;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSendWeekDayRow(SendWeekDayRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SendWeekDayRow NewSendWeekDayRow() {
-                return ((SendWeekDayRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new SendWeekDayRow(builder);
             }
@@ -1934,34 +1797,10 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SendDayTimeIdColumn {
-                get {
-                    return this.columnSendDayTimeId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OperatorIdColumn {
                 get {
                     return this.columnOperatorId;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TimeColumn {
-                get {
-                    return this.columnTime;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSendDayTimeRow(SendDayTimeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SendDayTimeRow NewSendDayTimeRow() {
-                return ((SendDayTimeRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2013,34 +1852,10 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SmsWeekDayIdColumn {
-                get {
-                    return this.columnSmsWeekDayId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OperatorIdColumn {
                 get {
                     return this.columnOperatorId;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn EnableColumn {
-                get {
-                    return this.columnEnable;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSmsWeekDayRow(SmsWeekDayRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SmsWeekDayRow NewSmsWeekDayRow() {
-                return ((SmsWeekDayRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2092,34 +1907,10 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SmsDayTimeIdColumn {
-                get {
-                    return this.columnSmsDayTimeId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OperatorIdColumn {
                 get {
                     return this.columnOperatorId;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TimeColumn {
-                get {
-                    return this.columnTime;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSmsDayTimeRow(SmsDayTimeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SmsDayTimeRow NewSmsDayTimeRow() {
-                return ((SmsDayTimeRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2171,34 +1962,10 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SendDayTimeUnusedIdColumn {
-                get {
-                    return this.columnSendDayTimeUnusedId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OperatorIdColumn {
                 get {
                     return this.columnOperatorId;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TimeColumn {
-                get {
-                    return this.columnTime;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSendDayTimeUnusedRow(SendDayTimeUnusedRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SendDayTimeUnusedRow NewSendDayTimeUnusedRow() {
-                return ((SendDayTimeUnusedRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2250,34 +2017,10 @@ namespace FM41XXConfigurator.Common {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn SmsDayTimeUnusedIdColumn {
-                get {
-                    return this.columnSmsDayTimeUnusedId;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OperatorIdColumn {
                 get {
                     return this.columnOperatorId;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn TimeColumn {
-                get {
-                    return this.columnTime;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddSmsDayTimeUnusedRow(SmsDayTimeUnusedRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SmsDayTimeUnusedRow NewSmsDayTimeUnusedRow() {
-                return ((SmsDayTimeUnusedRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
