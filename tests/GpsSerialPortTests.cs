@@ -13,6 +13,11 @@ namespace FM41XXConfigurator.Tests
             using (var device = new DeviceStandIn())
             {
                 GpsSerialPort.Instance.PortName = device.PortName;
+                var noOperator = Profiles.Empty();
+                noOperator.Sms.Rows.Add((short)1, true, 30, "user", "secret");
+
+                Assert.StartsWith("Error", Wait.ForOutcome(port => port.WriteProfile(noOperator)));
+                Assert.Empty(device.Received);
 
                 Assert.Equal("done", Wait.ForOutcome(port => port.WriteProfile(Profiles.Filled())));
                 Assert.Contains("P:SSms:1,30,user,secret", device.Received);

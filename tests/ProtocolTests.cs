@@ -39,17 +39,6 @@ namespace FM41XXConfigurator.Tests
         }
 
         [Fact]
-        public void InvokerSwallowsARequestThatCannotBeBuilt()
-        {
-            var profile = Profiles.Empty();
-            profile.Sms.Rows.Add((short)1, false, 0, "", "");
-
-            var requests = new SetProfileDataInvoker(profile).Packets.Select(p => p.Request).ToArray();
-
-            Assert.DoesNotContain(requests, r => r.StartsWith("P:SOperator"));
-        }
-
-        [Fact]
         public void GpsParserReadsFullEmptyAndUnmatchedReplies()
         {
             var parser = new ProfileParserGps();

@@ -29,7 +29,7 @@ namespace FM41XXConfigurator.Protocol.Requesting
                     if (type.FullName.StartsWith("FM41XXConfigurator.Protocol.Requesting.ProfileSet"))
                     {
                         // Each such type needs a public constructor taking only a Profile; when
-                        // one is missing, Invoke throws and the remaining types are skipped.
+                        // one is missing, building the packets fails.
                         var ctor = type.GetConstructor(new Type[] { typeof(FM41XXConfigurator.Common.Profile) });
                         var value = (IRequestPacket)ctor.Invoke(new object[] { profile }); // runs ctor
 
@@ -42,12 +42,14 @@ namespace FM41XXConfigurator.Protocol.Requesting
             }
             catch (Exception ex)
             {
-                // A failure is logged only when debug logging is enabled, and the packets built
-                // before it are kept.
+                // A failure is logged only when debug logging is enabled, and is passed on so that
+                // no part of the profile is written.
                 if (_log.IsDebugEnabled)
                 {
                     _log.ErrorFormat("SetProfileDataInvoker().", ex);
                 }
+
+                throw;
             }
         }
 
