@@ -28,9 +28,9 @@ namespace FM41XXConfigurator.Protocol.Requesting
             // line's end token is removed first, and only the first Operator row for the current
             // profile is used.
             this._request = string.Format("P:SOperator:{0},{1},{2}{3}",
-                (((DataTable)profile.Operator).Select("ProfileId=" + profile.CurrentProfileId))[0/*first row*/]["SendPeriod"],
+                profile.Operator.Select("ProfileId=" + profile.CurrentProfileId)[0]["SendPeriod"],
                 _request.Remove(_request.Length - 1, 1), 
-                (((DataTable)profile.Operator).Select("ProfileId=" + profile.CurrentProfileId))[0/*first row*/]["TimeStep"], 
+                profile.Operator.Select("ProfileId=" + profile.CurrentProfileId)[0]["TimeStep"], 
                 Constants.RequestPacketEndToken
                 );
 

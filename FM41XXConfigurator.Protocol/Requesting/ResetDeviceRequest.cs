@@ -13,9 +13,7 @@ namespace FM41XXConfigurator.Protocol.Requesting
             get
             {
                 // The whole command is ".reset" followed by the request end token.
-                var request = string.Format(Globalization.FormatProvider, ".reset{0}", Constants.RequestPacketEndToken);
-
-                return request;
+                return string.Format(Globalization.FormatProvider, ".reset{0}", Constants.RequestPacketEndToken);
             }
         }
 
